@@ -226,7 +226,7 @@ namespace GraphViewer
                     foreach (DataGridViewColumn gridViewColumn in cc_DataList_DataGridView.Columns)
                     {
                         iTmeWidth = (int)Math.Floor((double)gridViewColumn.Width / (double)m_iTotalWidth * m_iTotalWidth * ((double)e.MarginBounds.Width / (double)m_iTotalWidth));
-                        m_iHeaderHeight = (int)e.Graphics.MeasureString(gridViewColumn.HeaderText, gridViewColumn.InheritedStyle.Font, iTmeWidth).Height + 11;
+                        m_iHeaderHeight = (int)e.Graphics.MeasureString(gridViewColumn.HeaderText, gridViewColumn.HeaderCell.InheritedStyle.Font, iTmeWidth).Height + 11;
 
                         // 헤더 Left와 Width를 Array List에 저장한다.
                         m_arrColumnLefts.Add(iLeftMargin);
@@ -305,12 +305,12 @@ namespace GraphViewer
                             (int)m_arrColumnWidths[iCount], m_iHeaderHeight));
 
                             // Size의 크기에 따라 텍스트 가운데 정렬
-                            Size TextSize = TextRenderer.MeasureText(gridViewColumn.HeaderText, gridViewColumn.InheritedStyle.Font);
+                            Size TextSize = TextRenderer.MeasureText(gridViewColumn.HeaderText, gridViewColumn.HeaderCell.InheritedStyle.Font);
                             int iStringX = ((int)m_arrColumnLefts[iCount]) + ((int)m_arrColumnWidths[iCount] - TextSize.Width)/2;
                             // 텍스트 그리기
                             e.Graphics.DrawString(gridViewColumn.HeaderText,
-                            gridViewColumn.InheritedStyle.Font,
-                            new SolidBrush(gridViewColumn.InheritedStyle.ForeColor),
+                            gridViewColumn.HeaderCell.InheritedStyle.Font,
+                            new SolidBrush(gridViewColumn.HeaderCell.InheritedStyle.ForeColor),
                             new RectangleF(iStringX, iTopMargin,
                              (int)m_arrColumnWidths[iCount], m_iHeaderHeight), m_strFormat);
 
@@ -329,8 +329,8 @@ namespace GraphViewer
                         if(iCount == 0)
                         {
                             e.Graphics.DrawString((m_iRow+1).ToString(),
-                                gridViewRow.InheritedStyle.Font,
-                                new SolidBrush(gridViewRow.InheritedStyle.ForeColor),
+                                gridViewRow.HeaderCell.InheritedStyle.Font,
+                                new SolidBrush(gridViewRow.HeaderCell.InheritedStyle.ForeColor),
 
                                 new RectangleF((int)m_arrColumnLefts[0] - n+10 , iTopMargin, n-10, m_iCellHeight), m_strFormat);
 

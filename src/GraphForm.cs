@@ -407,6 +407,17 @@ namespace GraphViewer
             return strTemp;
         }
 
+        /// <summary>
+        /// 마우스가 점 근처에 있을 때 툴팁에 표시할 문자열(레전드명, 시간, 값)
+        /// </summary>
+        private string OnPointValueHandle(ZedGraphControl sender, GraphPane pane, CurveItem curve, int iPt)
+        {
+            PointPair pt = curve.Points[iPt];
+            return m_strLegend[pane.CurveList.IndexOf(curve)] + "\n"
+                + DateTime.FromOADate(pt.X).ToString(sender.PointDateFormat) + "\n"
+                + pt.Y.ToString("F" + m_MainForm.DataHeaderInfo.Ch1_Dot);
+        }
+
         private void FindYvalueInCurrentXPosition(PointF pt, RectangleF chartRect)
         {
             int nIndex = 0;
@@ -505,7 +516,8 @@ namespace GraphViewer
         {
             PrintDialog pDialog = new PrintDialog();
             pDialog.Document = cc_ZedGraphControl.PrintDocument;
-            pDialog.ShowDialog();
+            if (DialogResult.OK == pDialog.ShowDialog())
+                cc_ZedGraphControl.PrintDocument.Print();
         }
 
         public void SaveToText(List<string> dataList)
@@ -554,13 +566,13 @@ namespace GraphViewer
                             int nSize = 0;
                             if (m_DataList.Count > Constances.EXCEL_SHEET_MAX_ROW_COUNT)
                             {
-                                if (m_DataList.Count % n > Constances.EXCEL_SHEET_MAX_ROW_COUNT)
+                                if (m_DataList.Count - n * Constances.EXCEL_SHEET_MAX_ROW_COUNT > Constances.EXCEL_SHEET_MAX_ROW_COUNT)
                                 {
                                     nSize = 100 * Constances.EXCEL_SHEET_MAX_ROW_COUNT;
                                 }
                                 else
                                 {
-                                    nSize = 100 * (m_DataList.Count % n);
+                                    nSize = 100 * (m_DataList.Count - n * Constances.EXCEL_SHEET_MAX_ROW_COUNT);
                                 }
                             }
                             else
@@ -572,15 +584,15 @@ namespace GraphViewer
                             
                             for (int i = 0, j = 0; i < nSize && j < (nSize/100); j++)
                             {
-                                m_DataList[j].ToCharArray().CopyTo(chArr, i);
-                                i = i + m_DataList[j].Length;
+                                m_DataList[n * Constances.EXCEL_SHEET_MAX_ROW_COUNT + j].ToCharArray().CopyTo(chArr, i);
+                                i = i + m_DataList[n * Constances.EXCEL_SHEET_MAX_ROW_COUNT + j].Length;
 
                                 float fProgresVal = (float)(progresVal) / (m_DataList.Count - 1) * 100;
                                 m_MainForm.SetProgressPosition((int)fProgresVal);
                                 progresVal++;
                             }
 
-                            textFile.Write(chArr);
+                            textFile.Write(new string(chArr).TrimEnd('\0'));
                         }
 
                         m_MainForm.StopProgress();

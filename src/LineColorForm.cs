@@ -81,7 +81,6 @@ namespace GraphViewer
 
                 row.Height = 40;
                 row.ReadOnly = true;
-                row.Selected = false;
 
                 cc_LineColor_DataGridView.Rows.Add(row);
             }
