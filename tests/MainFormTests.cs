@@ -28,9 +28,7 @@ namespace GraphViewer.Tests
 
         private GraphForm OpenGraph(bool bHeader)
         {
-            Assert.IsTrue(m_MainForm.OpenDataFile(TestHelpers.WriteDataFile(bHeader, TestHelpers.Records)));
-            Application.DoEvents();
-            return (GraphForm)TestHelpers.Get<DockContainer>(m_MainForm, "cc_DockContainer").GetTopToolWindow(zDockMode.Fill);
+            return TestHelpers.OpenGraph(m_MainForm, bHeader);
         }
 
         private BottomWindowForm ValueBar()

@@ -19,9 +19,7 @@ namespace GraphViewer.Tests
         public void SetUp()
         {
             m_MainForm = TestHelpers.NewMainForm();
-            Assert.IsTrue(m_MainForm.OpenDataFile(TestHelpers.WriteDataFile(true, TestHelpers.Records)));
-            Application.DoEvents();
-            m_Graph = (GraphForm)TestHelpers.Get<DockContainer>(m_MainForm, "cc_DockContainer").GetTopToolWindow(zDockMode.Fill);
+            m_Graph = TestHelpers.OpenGraph(m_MainForm, true);
         }
 
         [TearDown]

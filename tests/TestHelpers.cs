@@ -5,7 +5,9 @@ using System.IO;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using Crom.Controls;
 using GraphViewer.Properties;
+using NUnit.Framework;
 
 namespace GraphViewer.Tests
 {
@@ -33,6 +35,16 @@ namespace GraphViewer.Tests
             form.Show();
             Application.DoEvents();
             return form;
+        }
+
+        /// <summary>
+        /// Opens the sample records (with or without the header) and returns the graph window.
+        /// </summary>
+        public static GraphForm OpenGraph(MainForm main, bool bHeader)
+        {
+            Assert.IsTrue(main.OpenDataFile(WriteDataFile(bHeader, Records)));
+            Application.DoEvents();
+            return (GraphForm)Get<DockContainer>(main, "cc_DockContainer").GetTopToolWindow(zDockMode.Fill);
         }
 
         public static string WriteDataFile(bool bHeader, params string[] records)
