@@ -97,7 +97,7 @@ namespace GraphViewer
         private void InitFormSize()
         {
             int nPadding = 5;
-            int nCalFormSizeWidth = cc_LineColor_DataGridView.Columns.GetColumnsWidth(DataGridViewElementStates.Visible) + nPadding;
+            int nCalFormSizeWidth = cc_LineColor_DataGridView.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).Sum(c => c.Width) + nPadding;
             int nCalFormSizeHeight = cc_LineColor_DataGridView.ColumnHeadersHeight + (cc_LineColor_DataGridView.Rows[0].Height * cc_LineColor_DataGridView.Rows.Count);
 
             int nDiffWidth = nCalFormSizeWidth - cc_LineColor_DataGridView.Size.Width;

@@ -191,6 +191,11 @@ namespace GraphViewer.Tests
             LineColorForm form = Show(new LineColorForm((int)Constances.FILE_TYPE.TS510, m_Graph));
             DataGridView grid = TestHelpers.Get<DataGridView>(form, "cc_LineColor_DataGridView");
             Assert.AreEqual(8, grid.Columns.Count);
+            int nColumnsWidth = 0;
+            foreach (DataGridViewColumn column in grid.Columns) nColumnsWidth += column.Width;
+            Assert.GreaterOrEqual(grid.Width, nColumnsWidth);
+            foreach (string button in new[] { "cc_OK_Button", "cc_Cancel_Button" })
+                Assert.IsTrue(form.ClientRectangle.Contains(TestHelpers.Get<Button>(form, button).Bounds), button);
             Assert.AreEqual(Constances.LINE_COLORS[3], grid.Rows[0].Cells[3].Style.BackColor);
             grid.Rows[0].Cells[3].Style.BackColor = Color.Black;
             Click(form, "cc_OK_Button");
