@@ -169,6 +169,36 @@ namespace GraphViewer.Tests
         }
 
         [Test]
+        public void LeftDragAfterAWheelZoomNarrowsTimeAndValuesAndAClickZoomsNothing()
+        {
+            GraphForm graph = OpenGraph(true);
+            GraphPane pane = graph.CurGraphPane;
+            RectangleF rect = pane.Chart.Rect;
+            ZedGraphControl control = graph.CurGraphControl;
+            TestHelpers.Call(control, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, (int)(rect.Left + rect.Width / 2), (int)(rect.Top + rect.Height / 2), 120));
+            Scale[] scales = { pane.XAxis.Scale, pane.YAxisList[0].Scale, pane.YAxisList[6].Scale };   // time, H.PV, H.MV (0..100)
+            double[] before = { scales[0].Min, scales[0].Max, scales[1].Min, scales[1].Max, scales[2].Min, scales[2].Max };
+
+            Point p1 = new Point((int)(rect.Left + rect.Width / 4), (int)(rect.Top + rect.Height / 4));
+            Point p2 = new Point((int)(rect.Left + rect.Width / 2), (int)(rect.Top + rect.Height / 2));
+            TestHelpers.Call(control, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, p1.X, p1.Y, 0));
+            TestHelpers.Call(control, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, p1.X, p1.Y, 0));
+            Assert.AreEqual(before, new[] { scales[0].Min, scales[0].Max, scales[1].Min, scales[1].Max, scales[2].Min, scales[2].Max });
+
+            TestHelpers.Call(control, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, p1.X, p1.Y, 0));
+            TestHelpers.Call(control, "OnMouseMove", new MouseEventArgs(MouseButtons.Left, 0, p2.X, p2.Y, 0));
+            TestHelpers.Call(control, "OnMouseUp", new MouseEventArgs(MouseButtons.Left, 1, p2.X, p2.Y, 0));
+            double[] fractions = { (p1.X - rect.Left) / rect.Width, (p2.X - rect.Left) / rect.Width,
+                                   (rect.Bottom - p2.Y) / rect.Height, (rect.Bottom - p1.Y) / rect.Height };
+            for (int i = 0; i < scales.Length; i++)
+            {
+                double min = before[2 * i], span = before[2 * i + 1] - min;
+                Assert.AreEqual(min + fractions[i == 0 ? 0 : 2] * span, scales[i].Min, span * 1e-6);
+                Assert.AreEqual(min + fractions[i == 0 ? 1 : 3] * span, scales[i].Max, span * 1e-6);
+            }
+        }
+
+        [Test]
         public void UnreadableOrEmptyFileShowsTheReadErrorAndOpensNothing()
         {
             DockContainer dock = TestHelpers.Get<DockContainer>(m_MainForm, "cc_DockContainer");

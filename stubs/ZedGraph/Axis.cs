@@ -46,8 +46,11 @@ namespace ZedGraph
         public bool FormatAuto = true, MinAuto = true, MaxAuto = true, MagAuto = true;
         public float LabelGap = 0.3f;           // in font heights
         public bool IsSkipFirstLabel, IsSkipLastLabel;
-        public double MajorStep = 1, MinorStep = 0.2;
-        public bool MajorStepAuto = true, MinorStepAuto = true;   // steps are always chosen automatically here
+        private double _majorStep = 1, _minorStep = 0.2;
+        /// <summary>Setting a step fixes it (MajorStepAuto = false): the labels and grid use it (in MajorUnit on a date axis).</summary>
+        public double MajorStep { get { return _majorStep; } set { _majorStep = value; MajorStepAuto = false; } }
+        public double MinorStep { get { return _minorStep; } set { _minorStep = value; MinorStepAuto = false; } }   // minor tics are not drawn
+        public bool MajorStepAuto = true, MinorStepAuto = true;
         public DateUnit MajorUnit = DateUnit.Day;
         public double Min = 0, Max = 1;
         public AlignP Align = AlignP.Center;
@@ -72,6 +75,7 @@ namespace ZedGraph
         internal List<double> Tics = new List<double>();
         internal float Position;   // Y axes: x pixel of the axis line
         internal float Width;      // Y axes: width of the axis column
+        internal double ScrollRangeMin = double.PositiveInfinity, ScrollRangeMax = double.NegativeInfinity;   // Y axes: the range when a curve was added
 
         protected Axis(string title) { Title = new TextLabel(title, 14f, true); }
 
@@ -83,6 +87,8 @@ namespace ZedGraph
             36e5, 72e5, 108e5, 216e5, 432e5,
             864e5, 1728e5, 6048e5, 12096e5, 2592e6, 5184e6, 7776e6, 15552e6, 31536e6
         };
+
+        static readonly double[] DateUnitMs = { 1, 1e3, 6e4, 36e5, 864e5, 2592e6, 31536e6 };   // by DateUnit
 
         /// <summary>Major tic values between Min and Max, at most about maxCount of them, aligned to origin.</summary>
         internal List<double> MakeTics(int maxCount, double origin)
@@ -105,6 +111,8 @@ namespace ZedGraph
             }
             else
                 step = NiceNumber(range / maxCount);
+            if (!Scale.MajorStepAuto && Scale.MajorStep > 0)
+                step = Scale.MajorStep * (Type == AxisType.Date ? DateUnitMs[(int)Scale.MajorUnit] : 1);
             double a = (lo - origin) * unit, b = (hi - origin) * unit;
             double k0 = Math.Ceiling(a / step - 1e-9);
             for (int i = 0; i < 1000 && (k0 + i) * step <= b + step * 1e-9; i++)

@@ -41,6 +41,9 @@ namespace ZedGraph
             var curve = new LineItem(label, points, color);
             curve.YAxisIndex = CurveList.Count < YAxisList.Count ? CurveList.Count : 0;
             CurveList.Add(curve);
+            Axis axis = AxisOf(curve);
+            axis.ScrollRangeMin = axis.Scale.Min;   // the Y scroll range (IsAutoScrollRange)
+            axis.ScrollRangeMax = axis.Scale.Max;
             return curve;
         }
 
