@@ -107,7 +107,7 @@ namespace GraphViewer
             HScroll = false;
 
             m_GraphPane = cc_ZedGraphControl.GraphPane; // 그래프 판
-            m_Pen = new Pen( new SolidBrush( Color.DarkRed ) );
+            m_Pen = new Pen( Color.DarkRed );
             m_Pen.DashStyle = DashStyle.Dash;
 
             m_DataList = new List<string>();
@@ -503,6 +503,7 @@ namespace GraphViewer
             pSetting.Document = cc_ZedGraphControl.PrintDocument;
             pSetting.ShowDialog();
             cc_ZedGraphControl.PrintDocument = pSetting.Document;
+            pSetting.Dispose();
         }
 
         public void PrintPreview()
@@ -510,6 +511,7 @@ namespace GraphViewer
             PrintPreviewDialog pPreview = new PrintPreviewDialog();
             pPreview.Document = cc_ZedGraphControl.PrintDocument;
             pPreview.ShowDialog();
+            pPreview.Dispose();
         }
 
         public void PrintPage()
@@ -518,6 +520,7 @@ namespace GraphViewer
             pDialog.Document = cc_ZedGraphControl.PrintDocument;
             if (DialogResult.OK == pDialog.ShowDialog())
                 cc_ZedGraphControl.PrintDocument.Print();
+            pDialog.Dispose();
         }
 
         public void SaveToText(List<string> dataList)
@@ -534,7 +537,7 @@ namespace GraphViewer
                 m_DataList = dataList;
                 m_MainForm.InitProgress();
                 m_MainForm.StartProgress();
-                using (StreamWriter textFile = new StreamWriter(filePathName, true))
+                using (StreamWriter textFile = new StreamWriter(filePathName, false))
                 {
                     string strColNames = StringLib.WriteColNoDateTime;
                     string strSeperator = "  ";
@@ -559,7 +562,7 @@ namespace GraphViewer
 
                     try
                     {
-                        int nCount = m_DataList.Count / Constances.EXCEL_SHEET_MAX_ROW_COUNT + 1;
+                        int nCount = (m_DataList.Count - 1) / Constances.EXCEL_SHEET_MAX_ROW_COUNT + 1;
 
                         for( int n = 0; n < nCount; n++ )
                         {
@@ -603,7 +606,9 @@ namespace GraphViewer
                         strMsg += ex.Message;
                         strMsg += " Line: ";
                         strMsg += ex.Source;
+                        m_MainForm.StopProgress();
                         MessageBox.Show(strMsg, StringLib.SaveErrorText);
+                        return;
                     }
 
                 }
@@ -629,6 +634,8 @@ namespace GraphViewer
             {
                 components.Dispose();
             }
+            if (disposing && (m_Pen != null))
+                m_Pen.Dispose();
             base.Dispose(disposing);
         }
 

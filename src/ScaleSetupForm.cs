@@ -91,11 +91,11 @@ namespace GraphViewer
                 switch (nCnt)
                 {
                     case 4:case 6:case 7:
-                        if (yAxis.Title.Text == "") continue;
+                        if (yAxis.Title.Text == "") break;
                         ListViewItem lvi = new ListViewItem();                     
                         lvi.BackColor     = yAxis.Color;
                         lvi.Text          = yAxis.Title.Text;
-                        lvi.Font          = new Font("Arail", 10, FontStyle.Bold);
+                        lvi.Font          = new Font("Arial", 10, FontStyle.Bold);
                         lvi.ToolTipText   = yAxis.Title.Text + " Y scale.";        
                         cc_YList_ListView.Items.Add(lvi);
                  
@@ -136,6 +136,8 @@ namespace GraphViewer
         private void cc_YList_ListView_Click(object sender, EventArgs e)
         {
             ListView lv = (ListView)sender;
+            if (lv.SelectedItems.Count < 1)
+                return;
             int nSelIndex = lv.SelectedItems[0].Index;
             if(nSelIndex > 0)
             {
@@ -155,6 +157,8 @@ namespace GraphViewer
             double xMajorEnd = m_TopGrapForm.CurGraphControl.ScrollMaxX;
             DateTime dtMajorStart = DateTime.FromOADate(xMajorStart);
             DateTime dtMajorEnd = DateTime.FromOADate(xMajorEnd);
+            cc_X_Date_Start_Label.Text = dtMajorStart.ToString("yyyy-MM-dd");
+            cc_X_Date_End_Label.Text   = dtMajorEnd.ToString("yyyy-MM-dd");
             cc_X_Time_Start_TextBox.Text = dtMajorStart.ToString("HH:mm:ss");
             cc_X_Time_End_TextBox.Text   = dtMajorEnd.ToString("HH:mm:ss");
 
@@ -189,7 +193,7 @@ namespace GraphViewer
 
         private void cc_YDefault_Button_Click(object sender, EventArgs e)
         {
-            if (!String.IsNullOrEmpty(cc_Min_Label.Text) && !String.IsNullOrEmpty(cc_Max_Label.Text))
+            if (!String.IsNullOrEmpty(cc_Min_Label.Text) && !String.IsNullOrEmpty(cc_Max_Label.Text) && cc_YList_ListView.SelectedItems.Count > 0)
             {
                 
                 int nListIndex = cc_YList_ListView.SelectedItems[0].Index;
@@ -230,8 +234,12 @@ namespace GraphViewer
             int nListIndex = lvi.Index;
             YAxis yAxis = m_GraphPane.YAxisList[nListIndex];
             LineItem graphLieItem = null;
-            double dMax = double.Parse(cc_Max_TextBox.Text);
-            double dMin = double.Parse(cc_Min_TextBox.Text);
+            double dMax, dMin;
+            if (!double.TryParse(cc_Max_TextBox.Text, out dMax) || !double.TryParse(cc_Min_TextBox.Text, out dMin))
+            {
+                MessageBox.Show("값이 입력되지 않았습니다.", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                return;
+            }
             
             if (nListIndex < 1)
             {

@@ -146,7 +146,7 @@ namespace GraphViewer.Tests
         }
 
         [Test]
-        public void ScaleYWarnsOnEmptyInputAndTakesOnlyNumbers()
+        public void ScaleYWarnsOnEmptyOrSignOnlyInputOrNoSelectionAndTakesOnlyNumbers()
         {
             ScaleSetupForm form = ScaleSetup();
             SelectY(form, 0);
@@ -154,7 +154,12 @@ namespace GraphViewer.Tests
             {
                 TestHelpers.Get<TextBox>(form, "cc_Max_TextBox").Text = "150";
                 Click(form, "cc_YAccept_Button");
-                Assert.AreEqual(1, answerer.Messages.Count);
+                TestHelpers.Get<TextBox>(form, "cc_Max_TextBox").Text = "-";
+                TestHelpers.Get<TextBox>(form, "cc_Min_TextBox").Text = ".";
+                Click(form, "cc_YAccept_Button");
+                TestHelpers.Get<ListView>(form, "cc_YList_ListView").Items[0].Selected = false;
+                Click(form, "cc_YDefault_Button");
+                Assert.AreEqual(3, answerer.Messages.Count);
             }
             Assert.AreEqual(200.0, m_Pane.YAxisList[0].Scale.Max);
 
