@@ -175,6 +175,7 @@ namespace GraphViewer
             dlg.Document = cc_PrintDocument;
             dlg.ClientSize = new Size(800, 750);
             dlg.ShowDialog();
+            dlg.Dispose();
         }
 
         // 도큐먼트 프린트 전에(cc_PrintDocument.Print() 이후) 딱 한번만 실행된다.
@@ -287,7 +288,7 @@ namespace GraphViewer
                                               e.MarginBounds.Width).Height - 13);
 
                         iTopMargin = e.MarginBounds.Top;
-                        e.Graphics.FillRectangle(new SolidBrush(Color.LightGray),
+                        e.Graphics.FillRectangle(Brushes.LightGray,
                                                  new Rectangle((int)m_arrColumnLefts[iCount] - n, iTopMargin, n, _tempHeigth));
                         e.Graphics.DrawRectangle(Pens.Black,
                                                   new Rectangle((int)m_arrColumnLefts[iCount] - n, iTopMargin, n, _tempHeigth));
@@ -296,7 +297,7 @@ namespace GraphViewer
                         foreach (DataGridViewColumn gridViewColumn in cc_DataList_DataGridView.Columns)
                         {
 
-                            e.Graphics.FillRectangle(new SolidBrush(Color.LightGray),
+                            e.Graphics.FillRectangle(Brushes.LightGray,
                             new Rectangle((int)m_arrColumnLefts[iCount], iTopMargin,
                             (int)m_arrColumnWidths[iCount], m_iHeaderHeight));
 
@@ -308,9 +309,10 @@ namespace GraphViewer
                             Size TextSize = TextRenderer.MeasureText(gridViewColumn.HeaderText, gridViewColumn.HeaderCell.InheritedStyle.Font);
                             int iStringX = ((int)m_arrColumnLefts[iCount]) + ((int)m_arrColumnWidths[iCount] - TextSize.Width)/2;
                             // 텍스트 그리기
+                            using (SolidBrush brush = new SolidBrush(gridViewColumn.HeaderCell.InheritedStyle.ForeColor))
                             e.Graphics.DrawString(gridViewColumn.HeaderText,
                             gridViewColumn.HeaderCell.InheritedStyle.Font,
-                            new SolidBrush(gridViewColumn.HeaderCell.InheritedStyle.ForeColor),
+                            brush,
                             new RectangleF(iStringX, iTopMargin,
                              (int)m_arrColumnWidths[iCount], m_iHeaderHeight), m_strFormat);
 
@@ -328,9 +330,10 @@ namespace GraphViewer
                     {
                         if(iCount == 0)
                         {
+                            using (SolidBrush brush = new SolidBrush(gridViewRow.HeaderCell.InheritedStyle.ForeColor))
                             e.Graphics.DrawString((m_iRow+1).ToString(),
                                 gridViewRow.HeaderCell.InheritedStyle.Font,
-                                new SolidBrush(gridViewRow.HeaderCell.InheritedStyle.ForeColor),
+                                brush,
 
                                 new RectangleF((int)m_arrColumnLefts[0] - n+10 , iTopMargin, n-10, m_iCellHeight), m_strFormat);
 
@@ -343,9 +346,10 @@ namespace GraphViewer
                         if (gridViewCell.Value != null)
                         {
                             // 값을 그림
+                            using (SolidBrush brush = new SolidBrush(gridViewCell.InheritedStyle.ForeColor))
                             e.Graphics.DrawString(gridViewCell.Value.ToString(),
                             gridViewCell.InheritedStyle.Font,
-                            new SolidBrush(gridViewCell.InheritedStyle.ForeColor),
+                            brush,
 
                             // 데이타 텍스트 왼쪽 공백 10, 위 공백 2
                             new RectangleF((int)m_arrColumnLefts[iCount]+10, iTopMargin + 2,

@@ -132,6 +132,7 @@ namespace GraphViewer
             {
                 view.Rows[e.RowIndex].Cells[e.ColumnIndex].Style.BackColor = dlg.Color;
             }
+            dlg.Dispose();
         }
 
         private void cc_OK_Button_Click(object sender, EventArgs e)

@@ -77,6 +77,7 @@ namespace GraphViewer
             {
                 OpenDataFile(dlg.FileName);
             }
+            dlg.Dispose();
         }
 
         /// <summary>
@@ -195,20 +196,23 @@ namespace GraphViewer
         private void cc_DataList_MenuItem_Click(object sender, EventArgs e)
         {
             if (m_GraphForm != null)
-                new DataListForm(this, m_DataList, (int)Constances.FILE_TYPE.TS510).ShowDialog(this);
+                using (DataListForm form = new DataListForm(this, m_DataList, (int)Constances.FILE_TYPE.TS510))
+                    form.ShowDialog(this);
         }
 
         private void cc_ScaleSetup_MenuItem_Click(object sender, EventArgs e)
         {
             if (m_GraphForm != null)
-                new ScaleSetupForm(this, m_GraphForm, (int)Constances.FILE_TYPE.TS510).ShowDialog(this);
+                using (ScaleSetupForm form = new ScaleSetupForm(this, m_GraphForm, (int)Constances.FILE_TYPE.TS510))
+                    form.ShowDialog(this);
         }
 
         private void cc_GraphTitle_MenuItem_Click(object sender, EventArgs e)
         {
             if (m_GraphForm == null)
                 return;
-            new GraphTitleForm(m_GraphForm).ShowDialog(this);
+            using (GraphTitleForm form = new GraphTitleForm(m_GraphForm))
+                form.ShowDialog(this);
             m_GraphForm.UpdateGraph();
         }
 
@@ -216,7 +220,8 @@ namespace GraphViewer
         {
             if (m_GraphForm == null)
                 return;
-            new LineColorForm((int)Constances.FILE_TYPE.TS510, m_GraphForm).ShowDialog(this);
+            using (LineColorForm form = new LineColorForm((int)Constances.FILE_TYPE.TS510, m_GraphForm))
+                form.ShowDialog(this);
             m_GraphForm.UpdateGraph();
         }
 
