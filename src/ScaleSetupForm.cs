@@ -217,7 +217,8 @@ namespace GraphViewer
         }
         private void cc_YAccept_Button_Click(object sender, EventArgs e)
         {
-            if (cc_Max_TextBox.Text.Length < 1 || cc_Min_TextBox.Text.Length < 1)
+            double dMax, dMin;
+            if (!double.TryParse(cc_Max_TextBox.Text, out dMax) || !double.TryParse(cc_Min_TextBox.Text, out dMin))
             {
                 MessageBox.Show("값이 입력되지 않았습니다.", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return;
@@ -234,12 +235,6 @@ namespace GraphViewer
             int nListIndex = lvi.Index;
             YAxis yAxis = m_GraphPane.YAxisList[nListIndex];
             LineItem graphLieItem = null;
-            double dMax, dMin;
-            if (!double.TryParse(cc_Max_TextBox.Text, out dMax) || !double.TryParse(cc_Min_TextBox.Text, out dMin))
-            {
-                MessageBox.Show("값이 입력되지 않았습니다.", "경고", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
-            }
             
             if (nListIndex < 1)
             {
