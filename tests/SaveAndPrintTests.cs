@@ -34,7 +34,7 @@ namespace GraphViewer.Tests
             return Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString("N") + ext);
         }
 
-        private string SaveToText(List<string> records, string strMessage)
+        private string SaveToText(List<string> records)
         {
             string path = NewPath(".txt");
             File.WriteAllText(path, "old contents" + Environment.NewLine);
@@ -42,8 +42,7 @@ namespace GraphViewer.Tests
             using (DialogAnswerer answerer = new DialogAnswerer(m_Graph.CurGraphControl.SaveFileDialog, path))
             {
                 m_Graph.SaveToText(records);
-                Assert.AreEqual(1, answerer.Messages.Count);
-                StringAssert.StartsWith(strMessage, answerer.Messages[0]);
+                CollectionAssert.AreEqual(new[] { StringLib.SaveCompletedText }, answerer.Messages);
             }
             return path;
         }
@@ -51,7 +50,7 @@ namespace GraphViewer.Tests
         [Test]
         public void SaveToTextReplacesAnOldFileWithLabelsSeparatorAndEachRecordOnce()
         {
-            string path = SaveToText(TestHelpers.Get<List<string>>(m_MainForm, "m_DataList"), StringLib.SaveCompletedText);
+            string path = SaveToText(TestHelpers.Get<List<string>>(m_MainForm, "m_DataList"));
             string nl = Environment.NewLine;
             string expected = StringLib.WriteColNoDateTime + "    H.PV    H.SV    L.PV    L.SV    T.PV    T.SV    H.MV    L.MV" + nl
                 + "  " + new string('=', 13 * 8) + nl
@@ -66,7 +65,7 @@ namespace GraphViewer.Tests
             List<string> records = new List<string>();
             for (int i = 0; i < nCount; i++)
                 records.Add((i + 1) + "\t2026/01/01\t10:00:00\t1.0\t2.0\t3.0\t4.0\t5.0\t6.0\t7.0\t8.0" + Environment.NewLine);
-            string[] lines = File.ReadAllLines(SaveToText(records, StringLib.SaveCompletedText));
+            string[] lines = File.ReadAllLines(SaveToText(records));
             Assert.AreEqual(nCount + 2, lines.Length);
             Assert.IsTrue(lines[2].StartsWith("1\t"));
             Assert.IsTrue(lines[nCount + 1].StartsWith(nCount + "\t"));
@@ -78,7 +77,12 @@ namespace GraphViewer.Tests
             List<string> records = new List<string>();
             for (int i = 0; i < 10; i++)    // longer than the 100 characters a record is given
                 records.Add((i + 1) + "\t2026/01/01\t10:00:00\t25.0" + new string('0', 100) + "\t30.0\t-10.0\t-20.0\t22.0\t24.0\t50.0\t40.0" + Environment.NewLine);
-            SaveToText(records, "Error: ");
+            using (DialogAnswerer answerer = new DialogAnswerer(m_Graph.CurGraphControl.SaveFileDialog, NewPath(".txt")))
+            {
+                m_Graph.SaveToText(records);
+                Assert.AreEqual(1, answerer.Messages.Count);
+                StringAssert.StartsWith("Error: ", answerer.Messages[0]);
+            }
             Assert.AreEqual(100, TestHelpers.Get<ToolStripProgressBar>(m_MainForm, "cc_Progress_ProgressBar").Value);
         }
 
