@@ -257,8 +257,7 @@ namespace GraphViewer
 
 
                     // 페이지 헤더에 표시할 모델명
-                    System.String strManufacture = "";
-                    strManufacture = "TS510";
+                    string strManufacture = TS510.STR_MODEL_NAME;
                     
                     if (m_bNewPage)
                     {

@@ -85,14 +85,14 @@ namespace GraphViewer
             switch( m_FileType )
             {
                 case Constances.FILE_TYPE.TS510:
-                    m_nTotalGraphCount = 8;
+                    m_nTotalGraphCount = TS510.TOTAL_GRAPH_COUNT;
                     m_strLegend = TS510.EACH_GRAPH_LABELS;
-                    m_nChannelCount = 1;
+                    m_nChannelCount = TS510.CHANNEL_COUNT;
                     break;
                 case Constances.FILE_TYPE.TH500_510:
-                    m_nTotalGraphCount = 6;
+                    m_nTotalGraphCount = TH500_510.TOTAL_GRAPH_COUNT;
                     m_strLegend = TH500_510.EACH_GRAPH_LABELS;
-                    m_nChannelCount = 1;
+                    m_nChannelCount = TH500_510.CHANNEL_COUNT;
                     break;
                 default:
                     break;

@@ -270,7 +270,7 @@ namespace GraphViewer
         #region cc_TextBox_KeyPress
         private void cc_TextBox_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (e.KeyChar == 8)
+            if (e.KeyChar == (char)Keys.Back)
                 return;
 
             TextBox tbxSender = sender as TextBox;
