@@ -40,14 +40,14 @@ namespace GraphViewer
 		
 		public void SetYValue(  int index, int dot)
 		{
-			double y1 = ((PointPairBase)m_zgcontrol.GraphPane.CurveList[0].Points[index]).Y;
-			double y2 = ((PointPairBase)m_zgcontrol.GraphPane.CurveList[1].Points[index]).Y;
-			double y3 = ((PointPairBase)m_zgcontrol.GraphPane.CurveList[2].Points[index]).Y;
-			double y4 = ((PointPairBase)m_zgcontrol.GraphPane.CurveList[3].Points[index]).Y;
-			double y5 = ((PointPairBase)m_zgcontrol.GraphPane.CurveList[4].Points[index]).Y;
-			double y6 = ((PointPairBase)m_zgcontrol.GraphPane.CurveList[5].Points[index]).Y;
-			double y7 = ((PointPairBase)m_zgcontrol.GraphPane.CurveList[6].Points[index]).Y;
-			double y8 = ((PointPairBase)m_zgcontrol.GraphPane.CurveList[7].Points[index]).Y;
+			double y1 = m_zgcontrol.GraphPane.CurveList[0].Points[index].Y;
+			double y2 = m_zgcontrol.GraphPane.CurveList[1].Points[index].Y;
+			double y3 = m_zgcontrol.GraphPane.CurveList[2].Points[index].Y;
+			double y4 = m_zgcontrol.GraphPane.CurveList[3].Points[index].Y;
+			double y5 = m_zgcontrol.GraphPane.CurveList[4].Points[index].Y;
+			double y6 = m_zgcontrol.GraphPane.CurveList[5].Points[index].Y;
+			double y7 = m_zgcontrol.GraphPane.CurveList[6].Points[index].Y;
+			double y8 = m_zgcontrol.GraphPane.CurveList[7].Points[index].Y;
 			
 			switch( dot)
 			{

@@ -236,7 +236,7 @@ namespace GraphViewer
                     }
                 }
                 // using the fisrt page print the row
-                int _tempHeigth = m_iHeaderHeight; ;
+                int _tempHeigth = m_iHeaderHeight;
                 while (m_iRow <= cc_DataList_DataGridView.Rows.Count - 1)
                 {
                     DataGridViewRow gridViewRow = cc_DataList_DataGridView.Rows[m_iRow];

@@ -348,8 +348,8 @@ namespace GraphViewer
                         // ex: TS-510
                         // 채널0는 실측치 유형인데 정수형으로 값이 저장되고, 해당 스케일 조정시 소수점 값과 소수점 크기에 맞게
                         // 표시해야 해서 여기서는 정수형이 아닌 해당 값 그대로로 스케일 조정해야 하기 때문.
-                        axis.Scale.Max = (double)m_MainForm.DataHeaderInfo.Ch1ScaleHigh / Math.Pow(10.0f, m_MainForm.DataHeaderInfo.Ch1_Dot + 2);
-                        axis.Scale.Min = (double)m_MainForm.DataHeaderInfo.Ch1ScaleLow / Math.Pow(10.0f, m_MainForm.DataHeaderInfo.Ch1_Dot + 2);
+                        axis.Scale.Max = m_MainForm.DataHeaderInfo.Ch1ScaleHigh / Math.Pow(10.0f, m_MainForm.DataHeaderInfo.Ch1_Dot + 2);
+                        axis.Scale.Min = m_MainForm.DataHeaderInfo.Ch1ScaleLow / Math.Pow(10.0f, m_MainForm.DataHeaderInfo.Ch1_Dot + 2);
                     }
                     else
                     {

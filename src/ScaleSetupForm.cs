@@ -113,15 +113,11 @@ namespace GraphViewer
         private void ReFreshYAxisMaxMinValue(int idx)
         {
             YAxis yAxis     = m_GraphPane.YAxisList[idx];
-            double yMajorMax = 0.0f;
-            double yMajorMin = 0.0f;
 
             if (idx < 6)
             {
-                yMajorMax = yAxis.Scale.Max; 
-                yMajorMin = yAxis.Scale.Min; 
-                cc_Max_Label.Text = String.Format("{0:0.0}",yMajorMax);
-                cc_Min_Label.Text = String.Format("{0:0.0}",yMajorMin);
+                cc_Max_Label.Text = String.Format("{0:0.0}", yAxis.Scale.Max);
+                cc_Min_Label.Text = String.Format("{0:0.0}", yAxis.Scale.Min);
                 m_YAxisPostLen = 1;
             }
             else
@@ -199,10 +195,8 @@ namespace GraphViewer
                 int nListIndex = cc_YList_ListView.SelectedItems[0].Index;
                 if (nListIndex < 1)
                 {
-                    double yMajorMax = m_TopGrapForm.YScaleMaxs[nListIndex];
-                    double yMajorMin = m_TopGrapForm.YScaleMins[nListIndex];
-                    cc_Max_TextBox.Text = String.Format("{0:0.0}", yMajorMax);
-                    cc_Min_TextBox.Text = String.Format("{0:0.0}", yMajorMin);
+                    cc_Max_TextBox.Text = String.Format("{0:0.0}", m_TopGrapForm.YScaleMaxs[nListIndex]);
+                    cc_Min_TextBox.Text = String.Format("{0:0.0}", m_TopGrapForm.YScaleMins[nListIndex]);
                 }
                 else
                 {
@@ -233,8 +227,6 @@ namespace GraphViewer
             ListViewItem lvi = cc_YList_ListView.SelectedItems[0];
 
             int nListIndex = lvi.Index;
-            YAxis yAxis = m_GraphPane.YAxisList[nListIndex];
-            LineItem graphLieItem = null;
             
             if (nListIndex < 1)
             {
@@ -243,7 +235,6 @@ namespace GraphViewer
                     m_GraphPane.YAxisList[i].Scale.Max = dMax;
                     m_GraphPane.YAxisList[i].Scale.Min = dMin;
                     m_GraphPane.YAxisList[i].Scale.MajorStep = dMax / 2;
-                    graphLieItem = (LineItem)m_GraphPane.CurveList[i];
                     m_TopGrapForm.UpdateGraph();
                     ReFreshYAxisMaxMinValue(i);
                 }
@@ -254,7 +245,6 @@ namespace GraphViewer
                 m_GraphPane.YAxisList[nListIndex].Scale.Max = dMax;
                 m_GraphPane.YAxisList[nListIndex].Scale.Min = dMin;
                 m_GraphPane.YAxisList[nListIndex].Scale.MajorStep = dMax / 2;
-                graphLieItem = (LineItem)m_GraphPane.CurveList[nListIndex];
                 m_TopGrapForm.UpdateGraph();
                 ReFreshYAxisMaxMinValue(nListIndex);
             }
@@ -277,8 +267,7 @@ namespace GraphViewer
             
             bool bContainsPeriod = (tbxSender.Text.Contains(".")
                         && !tbxSender.SelectedText.Contains("."));
-            int nTextlen = 0;
-            nTextlen = tbxSender.Text.Length - tbxSender.SelectedText.Length;
+            int nTextlen = tbxSender.Text.Length - tbxSender.SelectedText.Length;
             int selection = tbxSender.SelectionStart;
                   
             if (e.KeyChar != '.' && (!Char.IsDigit(e.KeyChar)) && e.KeyChar != '-')

@@ -14,16 +14,11 @@ namespace ZedGraph
     public enum CoordType { PaneFraction, ChartFraction, AxisXYScale }
     public enum SymbolType { None }
 
-    public class PointPairBase
+    public class PointPair
     {
         public double X;
         public double Y;
-        public PointPairBase(double x, double y) { X = x; Y = y; }
-    }
-
-    public class PointPair : PointPairBase
-    {
-        public PointPair(double x, double y) : base(x, y) { }
+        public PointPair(double x, double y) { X = x; Y = y; }
     }
 
     public interface IPointList
