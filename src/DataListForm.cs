@@ -216,7 +216,7 @@ namespace GraphViewer
                 int iTopMargin = e.MarginBounds.Top;
 
                 bool bMore = false;
-                int iTmeWidth = 0;
+                int iTmpWidth = 0;
 
                 int n = cc_DataList_DataGridView.RowHeadersWidth;
                 iLeftMargin = e.MarginBounds.Left + n / 2;
@@ -226,13 +226,13 @@ namespace GraphViewer
 
                     foreach (DataGridViewColumn gridViewColumn in cc_DataList_DataGridView.Columns)
                     {
-                        iTmeWidth = (int)Math.Floor((double)gridViewColumn.Width / (double)m_iTotalWidth * m_iTotalWidth * ((double)e.MarginBounds.Width / (double)m_iTotalWidth));
-                        m_iHeaderHeight = (int)e.Graphics.MeasureString(gridViewColumn.HeaderText, gridViewColumn.HeaderCell.InheritedStyle.Font, iTmeWidth).Height + 11;
+                        iTmpWidth = (int)Math.Floor((double)gridViewColumn.Width / (double)m_iTotalWidth * m_iTotalWidth * ((double)e.MarginBounds.Width / (double)m_iTotalWidth));
+                        m_iHeaderHeight = (int)e.Graphics.MeasureString(gridViewColumn.HeaderText, gridViewColumn.HeaderCell.InheritedStyle.Font, iTmpWidth).Height + 11;
 
                         // 헤더 Left와 Width를 Array List에 저장한다.
                         m_arrColumnLefts.Add(iLeftMargin);
-                        m_arrColumnWidths.Add(iTmeWidth);
-                        iLeftMargin += iTmeWidth;
+                        m_arrColumnWidths.Add(iTmpWidth);
+                        iLeftMargin += iTmpWidth;
                     }
                 }
                 // using the fisrt page print the row

@@ -188,8 +188,8 @@ namespace GraphViewer
 
         private void InitGraphPane()
         {
-            Color lightOrangeColor = Color.FromArgb( 73, 73, 73 );
-            Color minorGridColor = Color.Black;
+            Color gridColor = Color.FromArgb( 73, 73, 73 );
+            Color axisColor = Color.Black;
 
             // 그래프 판 설정
             m_GraphPane.Legend.IsVisible = false;
@@ -223,22 +223,22 @@ namespace GraphViewer
             m_GraphPane.XAxis.MinorTic.IsInside = false;
             m_GraphPane.XAxis.MinorTic.IsOutside = true;
             m_GraphPane.XAxis.MinorTic.IsOpposite = false;
-            m_GraphPane.XAxis.MinorTic.Color = minorGridColor;
+            m_GraphPane.XAxis.MinorTic.Color = axisColor;
 
             m_GraphPane.XAxis.MajorTic.IsInside = false;
             m_GraphPane.XAxis.MajorTic.IsOutside = true;
             m_GraphPane.XAxis.MajorTic.IsOpposite = false;
             m_GraphPane.XAxis.MajorTic.Size = 5f;
-            m_GraphPane.XAxis.MajorTic.Color = minorGridColor;
+            m_GraphPane.XAxis.MajorTic.Color = axisColor;
 
             m_GraphPane.XAxis.MinorGrid.IsVisible = true;
-            m_GraphPane.XAxis.MinorGrid.Color = lightOrangeColor;
+            m_GraphPane.XAxis.MinorGrid.Color = gridColor;
             m_GraphPane.XAxis.MajorGrid.IsVisible = true;
-            m_GraphPane.XAxis.MajorGrid.Color = lightOrangeColor;
+            m_GraphPane.XAxis.MajorGrid.Color = gridColor;
             m_GraphPane.XAxis.MajorGrid.DashOff = 0f;
-            m_GraphPane.XAxis.Color = minorGridColor;
+            m_GraphPane.XAxis.Color = axisColor;
 
-            m_GraphPane.X2Axis.Color = minorGridColor;
+            m_GraphPane.X2Axis.Color = axisColor;
             m_GraphPane.X2Axis.IsVisible = false;
             m_GraphPane.X2Axis.MinorTic.IsAllTics = false;
 
@@ -469,11 +469,11 @@ namespace GraphViewer
         public void SetGraphLineColor(List<Color> list)
         {
             int i = 0;
-            foreach (YAxis myCurve in m_GraphPane.YAxisList)
+            foreach (YAxis yAxis in m_GraphPane.YAxisList)
             {
-                myCurve.Scale.FontSpec.FontColor = list[i];
-                myCurve.MajorTic.Color = list[i];
-                myCurve.Color = list[i];
+                yAxis.Scale.FontSpec.FontColor = list[i];
+                yAxis.MajorTic.Color = list[i];
+                yAxis.Color = list[i];
                 i++;
             }
             

@@ -31,7 +31,7 @@ namespace GraphViewer
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager sr = new System.ComponentModel.ComponentResourceManager(typeof(GraphTitleForm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(GraphTitleForm));
 
             this.cc_Title_TextBox = new System.Windows.Forms.TextBox();
             this.cc_OK_Button = new System.Windows.Forms.Button();
@@ -43,26 +43,26 @@ namespace GraphViewer
             // 
             // cc_Title_TextBox
             // 
-            sr.ApplyResources(this.cc_Title_TextBox, "cc_Title_TextBox");
+            resources.ApplyResources(this.cc_Title_TextBox, "cc_Title_TextBox");
             this.cc_Title_TextBox.Name = "cc_Title_TextBox";
             // 
             // cc_OK_Button
             // 
-            sr.ApplyResources(this.cc_OK_Button, "cc_OK_Button");
+            resources.ApplyResources(this.cc_OK_Button, "cc_OK_Button");
             this.cc_OK_Button.Name = "cc_OK_Button";
             this.cc_OK_Button.UseVisualStyleBackColor = true;
             this.cc_OK_Button.Click += new System.EventHandler(this.cc_OK_Button_Click);
             // 
             // cc_Cancel_Button
             // 
-            sr.ApplyResources(this.cc_Cancel_Button, "cc_Cancel_Button");
+            resources.ApplyResources(this.cc_Cancel_Button, "cc_Cancel_Button");
             this.cc_Cancel_Button.Name = "cc_Cancel_Button";
             this.cc_Cancel_Button.UseVisualStyleBackColor = true;
             this.cc_Cancel_Button.Click += new System.EventHandler(this.cc_Cancel_Button_Click);
             // 
             // groupBox1
             // 
-            sr.ApplyResources(this.groupBox1, "groupBox1");
+            resources.ApplyResources(this.groupBox1, "groupBox1");
             this.groupBox1.Controls.Add(this.label1);
             this.groupBox1.Controls.Add(this.cc_Title_TextBox);
             this.groupBox1.Name = "groupBox1";
@@ -70,12 +70,12 @@ namespace GraphViewer
             // 
             // label1
             // 
-            sr.ApplyResources(this.label1, "label1");
+            resources.ApplyResources(this.label1, "label1");
             this.label1.Name = "label1";
             // 
             // GraphTitleForm
             // 
-            sr.ApplyResources(this, "$this");
+            resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.groupBox1);
             this.Controls.Add(this.cc_Cancel_Button);

@@ -31,7 +31,7 @@ namespace GraphViewer
         /// </summary>
         private void InitializeComponent()
         {
-            System.ComponentModel.ComponentResourceManager sr = new System.ComponentModel.ComponentResourceManager(typeof(LineColorForm));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(LineColorForm));
 
             this.cc_LineColor_DataGridView = new System.Windows.Forms.DataGridView();
             this.cc_OK_Button = new System.Windows.Forms.Button();
@@ -41,7 +41,7 @@ namespace GraphViewer
             // 
             // cc_LineColor_DataGridView
             // 
-            sr.ApplyResources(this.cc_LineColor_DataGridView, "cc_LineColor_DataGridView");
+            resources.ApplyResources(this.cc_LineColor_DataGridView, "cc_LineColor_DataGridView");
             System.Windows.Forms.DataGridViewCellStyle dataGridViewCellStyle1 = new System.Windows.Forms.DataGridViewCellStyle();
             dataGridViewCellStyle1.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleCenter;
             dataGridViewCellStyle1.BackColor = System.Drawing.SystemColors.Control;
@@ -67,21 +67,21 @@ namespace GraphViewer
             // 
             // cc_OK_Button
             // 
-            sr.ApplyResources(this.cc_OK_Button, "cc_OK_Button");
+            resources.ApplyResources(this.cc_OK_Button, "cc_OK_Button");
             this.cc_OK_Button.Name = "cc_OK_Button";
             this.cc_OK_Button.UseVisualStyleBackColor = true;
             this.cc_OK_Button.Click += new System.EventHandler(this.cc_OK_Button_Click);
             // 
             // cc_Cancel_Button
             // 
-            sr.ApplyResources(this.cc_Cancel_Button, "cc_Cancel_Button");
+            resources.ApplyResources(this.cc_Cancel_Button, "cc_Cancel_Button");
             this.cc_Cancel_Button.Name = "cc_Cancel_Button";
             this.cc_Cancel_Button.UseVisualStyleBackColor = true;
             this.cc_Cancel_Button.Click += new System.EventHandler(this.cc_Cancel_Button_Click);
             // 
             // LineColorForm
             // 
-            sr.ApplyResources(this, "$this");
+            resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.cc_Cancel_Button);
             this.Controls.Add(this.cc_OK_Button);

@@ -44,11 +44,11 @@ namespace GraphViewer
 
         private void LineColorForm_Load(object sender, EventArgs e)
         {
-            InitColorGirdDataView();
+            InitColorGridDataView();
             InitFormSize();
         }
 
-        private void InitColorGirdDataView()
+        private void InitColorGridDataView()
         {
             cc_LineColor_DataGridView.AllowUserToAddRows = false;
             cc_LineColor_DataGridView.CellMouseClick += new DataGridViewCellMouseEventHandler(OnCellMouseClicked);

@@ -10,7 +10,7 @@ namespace GraphViewer
     public class ScaleSetupForm : Form
     {
         private MainForm m_MainForm = null;
-        private GraphForm m_TopGrapForm = null;
+        private GraphForm m_TopGraphForm = null;
         private GraphPane m_GraphPane = null;
         private DataTypeInfo m_DataTypeInfo = null;
         private int m_YAxisPreLen = 30;
@@ -50,8 +50,8 @@ namespace GraphViewer
         public ScaleSetupForm(MainForm mainForm,GraphForm graphForm, int nFileType)
         {
             m_MainForm      = mainForm;
-            m_TopGrapForm   = graphForm;
-            m_GraphPane     = m_TopGrapForm.CurGraphPane;
+            m_TopGraphForm   = graphForm;
+            m_GraphPane     = m_TopGraphForm.CurGraphPane;
             m_DataTypeInfo  = Utility.GetDataTypeInfo((Constances.FILE_TYPE)nFileType);
             InitializeComponent();
         }
@@ -149,8 +149,8 @@ namespace GraphViewer
 
         private void cc_XDefault_Button_Click(object sender, EventArgs e)
         {
-            double xMajorStart = m_TopGrapForm.CurGraphControl.ScrollMinX;
-            double xMajorEnd = m_TopGrapForm.CurGraphControl.ScrollMaxX;
+            double xMajorStart = m_TopGraphForm.CurGraphControl.ScrollMinX;
+            double xMajorEnd = m_TopGraphForm.CurGraphControl.ScrollMaxX;
             DateTime dtMajorStart = DateTime.FromOADate(xMajorStart);
             DateTime dtMajorEnd = DateTime.FromOADate(xMajorEnd);
             cc_X_Date_Start_Label.Text = dtMajorStart.ToString("yyyy-MM-dd");
@@ -184,7 +184,7 @@ namespace GraphViewer
             double xMajorEnd = temp.ToOADate();
             m_GraphPane.XAxis.Scale.Min = xMajorStart;
             m_GraphPane.XAxis.Scale.Max = xMajorEnd;
-            m_TopGrapForm.UpdateGraph();
+            m_TopGraphForm.UpdateGraph();
         }
 
         private void cc_YDefault_Button_Click(object sender, EventArgs e)
@@ -195,13 +195,13 @@ namespace GraphViewer
                 int nListIndex = cc_YList_ListView.SelectedItems[0].Index;
                 if (nListIndex < 1)
                 {
-                    cc_Max_TextBox.Text = String.Format("{0:0.0}", m_TopGrapForm.YScaleMaxs[nListIndex]);
-                    cc_Min_TextBox.Text = String.Format("{0:0.0}", m_TopGrapForm.YScaleMins[nListIndex]);
+                    cc_Max_TextBox.Text = String.Format("{0:0.0}", m_TopGraphForm.YScaleMaxs[nListIndex]);
+                    cc_Min_TextBox.Text = String.Format("{0:0.0}", m_TopGraphForm.YScaleMins[nListIndex]);
                 }
                 else
                 {
-                    cc_Max_TextBox.Text = String.Format("{0:0.0}", m_TopGrapForm.YScaleMaxs[nListIndex + 5]);
-                    cc_Min_TextBox.Text = String.Format("{0:0.0}", m_TopGrapForm.YScaleMins[nListIndex + 5]);
+                    cc_Max_TextBox.Text = String.Format("{0:0.0}", m_TopGraphForm.YScaleMaxs[nListIndex + 5]);
+                    cc_Min_TextBox.Text = String.Format("{0:0.0}", m_TopGraphForm.YScaleMins[nListIndex + 5]);
                 }
             }
             else
@@ -235,7 +235,7 @@ namespace GraphViewer
                     m_GraphPane.YAxisList[i].Scale.Max = dMax;
                     m_GraphPane.YAxisList[i].Scale.Min = dMin;
                     m_GraphPane.YAxisList[i].Scale.MajorStep = dMax / 2;
-                    m_TopGrapForm.UpdateGraph();
+                    m_TopGraphForm.UpdateGraph();
                     ReFreshYAxisMaxMinValue(i);
                 }
             }
@@ -245,7 +245,7 @@ namespace GraphViewer
                 m_GraphPane.YAxisList[nListIndex].Scale.Max = dMax;
                 m_GraphPane.YAxisList[nListIndex].Scale.Min = dMin;
                 m_GraphPane.YAxisList[nListIndex].Scale.MajorStep = dMax / 2;
-                m_TopGrapForm.UpdateGraph();
+                m_TopGraphForm.UpdateGraph();
                 ReFreshYAxisMaxMinValue(nListIndex);
             }
          }
@@ -296,11 +296,11 @@ namespace GraphViewer
                 }
                
                 int nPeriodIndex = tbxSender.Text.IndexOf('.');
-                String[] tmpSrring = tbxSender.Text.Split('.');
+                String[] tmpString = tbxSender.Text.Split('.');
                 
                 if (nPeriodIndex > selection)
                 {
-                   if(tmpSrring[0].Length >= m_YAxisPreLen)
+                   if(tmpString[0].Length >= m_YAxisPreLen)
                    {
                         e.Handled = true;
                         return;
@@ -308,7 +308,7 @@ namespace GraphViewer
                 }
                 if(nPeriodIndex < selection )
                 {
-                    if(tmpSrring[1].Length >= m_YAxisPostLen)
+                    if(tmpString[1].Length >= m_YAxisPostLen)
                     {
                         e.Handled = true;
                         return;
