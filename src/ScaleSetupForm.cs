@@ -50,7 +50,7 @@ namespace GraphViewer
         public ScaleSetupForm(MainForm mainForm,GraphForm graphForm, int nFileType)
         {
             m_MainForm      = mainForm;
-            m_TopGraphForm   = graphForm;
+            m_TopGraphForm  = graphForm;
             m_GraphPane     = m_TopGraphForm.CurGraphPane;
             m_DataTypeInfo  = Utility.GetDataTypeInfo((Constances.FILE_TYPE)nFileType);
             InitializeComponent();
